@@ -2,8 +2,27 @@
 // device. It holds only what the app names, so that the app's code builds and runs under .NET.
 namespace Android.App
 {
-	public class Activity
+	[System.AttributeUsage(System.AttributeTargets.Class)]
+	public sealed class ActivityAttribute : System.Attribute
 	{
+		public string Label { get; set; }
+		public bool MainLauncher { get; set; }
+	}
+
+	public class Activity : Android.Content.Context
+	{
+		protected internal virtual void OnCreate(Android.OS.Bundle savedInstanceState)
+		{
+		}
+	}
+
+	public class Instrumentation
+	{
+		// How the host runs an activity's OnCreate.
+		public void CallActivityOnCreate(Activity activity, Android.OS.Bundle icicle)
+		{
+			activity.OnCreate(icicle);
+		}
 	}
 }
 

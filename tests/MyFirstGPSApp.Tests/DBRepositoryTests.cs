@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using Android.App;
 using MyFirstGPSApp.ORM;
 using Xunit;
 
@@ -38,11 +39,11 @@ namespace MyFirstGPSApp.Tests
 		}
 
 		[Fact]
-		public void FirstRunCreatesTheDatabaseWithOneDefaultProfile()
+		public void LaunchingTheAppCreatesTheDatabaseWithOneDefaultProfile()
 		{
-			Assert.True(_repository.CreateDBAndTables());
+			new Instrumentation().CallActivityOnCreate(new MainActivity(), null);
 			Assert.True(File.Exists(Path.Combine(_home, "Documents", "LocationProfiles.db3")));
-			Assert.True(_repository.CreateDBAndTables());
+			new Instrumentation().CallActivityOnCreate(new MainActivity(), null);
 
 			Profile profile = Assert.Single(_repository.GetAllProfiles());
 			Assert.Equal(DBRepository._DefaultProfileName, profile.Name);
