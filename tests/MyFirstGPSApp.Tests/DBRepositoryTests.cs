@@ -28,6 +28,13 @@ namespace MyFirstGPSApp.Tests
 			Directory.Delete(_home, true);
 		}
 
+		// Each repository call closes its connection, so no handle on the database stays open.
+		private void AssertNoConnectionLeftOpen()
+		{
+			string database = Path.Combine(_home, "Documents", "LocationProfiles.db3");
+			Assert.DoesNotContain(Directory.GetFiles("/proc/self/fd"), fd => new FileInfo(fd).LinkTarget == database);
+		}
+
 		private Profile NewProfile(string name)
 		{
 			return new Profile { Name = name, Latitude = 51.5, Longitude = -0.12, Address = name + " street", WifiMode = true, BluetoothMode = false, RingerMode = "Silent", LevelName = "Low" };
@@ -52,6 +59,7 @@ namespace MyFirstGPSApp.Tests
 			Assert.Equal("High", profile.LevelName);
 			Assert.True(MyFirstGPSApp.Utils._RingerModes.ContainsKey(profile.RingerMode));
 			Assert.True(MyFirstGPSApp.Utils._VolumeLevel.ContainsKey(profile.LevelName));
+			AssertNoConnectionLeftOpen();
 		}
 
 		[Fact]
@@ -72,6 +80,7 @@ namespace MyFirstGPSApp.Tests
 			Assert.Equal("Silent", stored.RingerMode);
 			Assert.Equal("Low", stored.LevelName);
 			Assert.Equal(new[] { "Default", "Home", "Work" }, _repository.GetAllProfiles().Select(p => p.Name).OrderBy(n => n));
+			AssertNoConnectionLeftOpen();
 		}
 
 		[Fact]
@@ -94,6 +103,7 @@ namespace MyFirstGPSApp.Tests
 
 			changed.ID = id + 100;
 			Assert.False(_repository.UpdateProfile(changed));
+			AssertNoConnectionLeftOpen();
 		}
 
 		[Fact]
@@ -111,6 +121,7 @@ namespace MyFirstGPSApp.Tests
 			Assert.Equal("New address", stored.Address);
 			Assert.True(stored.BluetoothMode);
 			Assert.Equal("Vibrate", stored.RingerMode);
+			AssertNoConnectionLeftOpen();
 		}
 
 		[Fact]
@@ -122,6 +133,7 @@ namespace MyFirstGPSApp.Tests
 			Assert.True(_repository.DeleteProfile(id));
 			Assert.DoesNotContain(_repository.GetAllProfiles(), p => p.ID == id);
 			Assert.ThrowsAny<Exception>(() => _repository.GetProfile(id));
+			AssertNoConnectionLeftOpen();
 		}
 	}
 }

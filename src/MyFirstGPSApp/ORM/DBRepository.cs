@@ -34,7 +34,8 @@ namespace MyFirstGPSApp.ORM
 				if (!File.Exists(pathToDatabase))
 				{
 					//Create Database and Table
-					if (CreateTable(GetDBConnection()) == false)
+					using var db = GetDBConnection();
+					if (CreateTable(db) == false)
 					{
 						// Returning here skips the default row, so it is only inserted once the
 						// table exists.
@@ -97,11 +98,9 @@ namespace MyFirstGPSApp.ORM
 		{
 			try
 			{
-				var db = GetDBConnection();
+				using var db = GetDBConnection();
 				db.Insert(ObjProfile);
-				// A second connection is opened here for reading back, separate from the one used
-				// to insert.
-				var lstProfiles = GetDBConnection().Table<Profile>().ToList();
+				var lstProfiles = db.Table<Profile>().ToList();
 				// The new ID is taken as the highest ID in the table. With AutoIncrement keys this
 				// is the row just inserted.
 				Profile objProfile = lstProfiles.OrderByDescending(x => x.ID).ToList().FirstOrDefault();
@@ -123,7 +122,7 @@ namespace MyFirstGPSApp.ORM
 		{
 			try
 			{
-				var db = GetDBConnection();
+				using var db = GetDBConnection();
 				// Get throws when no row has this ID; the catch turns that into false.
 				Profile ProfileToBeUpdated = db.Get<Profile>(ChangedObject.ID);
 				// Only the settings and Address are copied, so the stored Name, Latitude and
@@ -149,7 +148,7 @@ namespace MyFirstGPSApp.ORM
 		/// <returns></returns>
 		public Profile GetProfile(int ProfileID)
 		{
-			var db = GetDBConnection();
+			using var db = GetDBConnection();
 			// Get throws when the ID is not found, and this method does not catch it.
 			return db.Get<Profile>(ProfileID);
 		}
@@ -160,7 +159,7 @@ namespace MyFirstGPSApp.ORM
 		/// <returns></returns>
 		public  List<Profile> GetAllProfiles()
 		{
-			var db = GetDBConnection();
+			using var db = GetDBConnection();
 			return db.Table<Profile>().ToList();
 		}
 
@@ -173,7 +172,7 @@ namespace MyFirstGPSApp.ORM
 		{
 			try
 			{
-				var db = GetDBConnection();
+				using var db = GetDBConnection();
 				db.Update(objProfile);
 			}
 			catch (Exception ex)
@@ -192,7 +191,7 @@ namespace MyFirstGPSApp.ORM
 		{
 			try
 			{
-				var db = GetDBConnection();
+				using var db = GetDBConnection();
 				db.Delete<Profile>(ProfileId);
 			}
 			catch (Exception ex)
