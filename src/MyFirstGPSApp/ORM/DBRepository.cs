@@ -54,11 +54,10 @@ namespace MyFirstGPSApp.ORM
 
 		private void InsertDefaultProfile()
 		{
-			// Name must match _DefaultProfileName. RingerMode and LevelName must match keys in
-			// Utils._RingerModes and Utils._VolumeLevel.
+			// RingerMode and LevelName must match keys in Utils._RingerModes and Utils._VolumeLevel.
 			Profile objProfile = new Profile()
 			{
-				Name = "Default",
+				Name = _DefaultProfileName,
 				Latitude = 0,
 				Longitude = 0,
 				Address = _DefaultProfileAddress,
