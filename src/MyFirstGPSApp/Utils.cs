@@ -48,8 +48,7 @@ namespace MyFirstGPSApp
 			// Rounding can push sqrt(a) just above 1 for nearly opposite points. Clamping it keeps
 			// Asin from returning NaN.
 			var c = 2 * Math.Asin(Math.Min(1, Math.Sqrt(a)));
-			var d = R * c;
-			return d;
+			return R * c;
 		}
 
 		

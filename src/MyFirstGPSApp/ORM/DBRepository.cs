@@ -102,7 +102,7 @@ namespace MyFirstGPSApp.ORM
 				var lstProfiles = db.Table<Profile>().ToList();
 				// The new ID is taken as the highest ID in the table. With AutoIncrement keys this
 				// is the row just inserted.
-				Profile objProfile = lstProfiles.OrderByDescending(x => x.ID).ToList().FirstOrDefault();
+				Profile objProfile = lstProfiles.OrderByDescending(x => x.ID).FirstOrDefault();
 				return objProfile.ID;
 			}
 			catch (Exception ex)
